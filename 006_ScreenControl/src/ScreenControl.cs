@@ -5,7 +5,7 @@ namespace ScreenControl
     using System.Windows.Forms;
     using System.Runtime.ConstrainedExecution;
     using System.Windows.Forms.Design;
-    using ScreenControl.Properties;
+    using global::ScreenControl.Properties;
 
     [DefaultEvent("BlewUp")]
     public partial class ScreenControl : UserControl
