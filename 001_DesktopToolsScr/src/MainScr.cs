@@ -90,8 +90,9 @@ namespace DesktopToolsScr {
                     Close();
                 }
                 // A click closes the form only after a first position has been recorded; the first
-                // MouseDown just stores its point.
-                if (e.Clicks > 0) {
+                // MouseDown just stores its point. Mono gives moves a click count too, so only an
+                // event with a button down counts as a click.
+                if (e.Clicks > 0 && e.Button != MouseButtons.None) {
                     Close();
                 }
             }
@@ -320,6 +321,8 @@ namespace DesktopToolsScr {
                 a.BackColor = System.Drawing.Color.Black;
 				a.BorderStyle = BorderStyle.None;
                 a.Location = new System.Drawing.Point(m_BoundsLeft, m_BoundsTop);
+                a.MouseMove += new System.Windows.Forms.MouseEventHandler(this.OnMouseEvent);
+                a.MouseDown += new System.Windows.Forms.MouseEventHandler(this.OnMouseEvent);
                 Controls.Add(a);
 
                 // The file is reopened and read from the start for every screen. Each line is
