@@ -49,6 +49,7 @@ namespace JalroVik
 			    rbS1FullScreenButton.Size = new System.Drawing.Size(79, 128);
 			    rbS1FullScreenButton.TabIndex = 0;
 			    rbS1FullScreenButton.TabStop = false;
+			    rbS1FullScreenButton.AllowDrop = true;
 			   
                 rbS1FullScreenButton.MouseLeave += new System.EventHandler(this.rbS1FullScreenButton_MouseLeave);
                 rbS1FullScreenButton.DragDrop += new System.Windows.Forms.DragEventHandler(this.rbS1FullScreenButton_DragDrop);
@@ -127,7 +128,7 @@ namespace JalroVik
     		    // Loads from the application folder on every true assignment and throws if the
     		    // file is missing or is not a valid image. Setting false leaves any picture
     		    // already shown in place.
-    		    Image i1 = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\\\1.jpg");						
+    		    Image i1 = Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "1.jpg"));						
 				rbS1FullScreenButton.Image = i1;
 			}
 			else
@@ -168,6 +169,7 @@ namespace JalroVik
 
         private void rbS1FullScreenButton_DragEnter(object sender, System.Windows.Forms.DragEventArgs e)
         {            
+            e.Effect = DragDropEffects.Copy;
             
             if (ScreenDroped != null)            {
                  ScreenDroped(this.Name + ":ScreenFull:DragEnter");
