@@ -106,7 +106,7 @@ namespace JalroVik
         
         [Description("ScreenFullSelected")]
         [Category("My Properties")]
-        [DefaultValue("false")]
+        [DefaultValue(false)]
 		public bool ScreenFullDroped
 		{
 			get
@@ -129,7 +129,13 @@ namespace JalroVik
     		    // file is missing or is not a valid image. Setting false leaves any picture
     		    // already shown in place.
     		    Image i1 = Image.FromFile(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "1.jpg"));						
+				// The picture shown before is released once the new one is in place.
+				Image shown = rbS1FullScreenButton.Image;
 				rbS1FullScreenButton.Image = i1;
+				if (shown != null)
+				{
+					shown.Dispose();
+				}
 			}
 			else
 			{

@@ -49,7 +49,7 @@ namespace DTScreenRecord
 
         private bool customButton = false;
         [Category("My Properties")]
-        [DefaultValue("false")]
+        [DefaultValue(false)]
         [Description("CustomButtonSelected")]
         public bool CustomButtonSelected
         {
@@ -75,7 +75,7 @@ namespace DTScreenRecord
 
         private bool customRecordButton = false;
         [Category("My Properties")]
-        [DefaultValue("false")]
+        [DefaultValue(false)]
         [Description("CustomButtonRecordSelected")]
         public bool CustomButtonRecordSelected
         {

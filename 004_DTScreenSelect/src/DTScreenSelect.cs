@@ -61,7 +61,7 @@ namespace DTScreenSelect
 
 
         [Category("My Properties")]
-        [DefaultValue("false")]
+        [DefaultValue(false)]
         [Description("ScreenFullSelected")]
         public bool ScreenFullSelected
         {
@@ -85,7 +85,7 @@ namespace DTScreenSelect
 
 
         [Category("My Properties")]
-        [DefaultValue("false")]
+        [DefaultValue(false)]
         [Description("ScreenLeftSelected")]
         public bool ScreenLeftSelected
         {
@@ -109,7 +109,7 @@ namespace DTScreenSelect
 
 
         [Category("My Properties")]
-        [DefaultValue("false")]
+        [DefaultValue(false)]
         [Description("ScreenRightSelected")]
         public bool ScreenRightSelected
         {

@@ -55,7 +55,7 @@ namespace ScreenControl
 
         [Description("ScreenFullSelected")]
         [Category("My Properties")]
-        [DefaultValue("false")]
+        [DefaultValue(false)]
         public bool ScreenFullSelected
         {
             get { return screenFull; }
@@ -73,7 +73,7 @@ namespace ScreenControl
 
 
         [Description("ScreenLeftSelected")]
-        [DefaultValue("false")]
+        [DefaultValue(false)]
         [Category("My Properties")]
     
         public bool ScreenLeftSelected
@@ -91,7 +91,7 @@ namespace ScreenControl
             this.rbS1LeftHalfButton.Active = selected;
         }
 
-        [Category("My Properties"), DefaultValue("false"), Description("ScreenRightSelected")]
+        [Category("My Properties"), DefaultValue(false), Description("ScreenRightSelected")]
      
         public bool ScreenRightSelected
         {
