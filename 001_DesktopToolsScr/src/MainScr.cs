@@ -333,55 +333,62 @@ namespace DesktopToolsScr {
                 StreamReader sr;
                 fs = new FileStream(fileName, FileMode.Open, FileAccess.Read);
 
-                sr = new StreamReader(fs);
-
-                sr.BaseStream.Seek(0, SeekOrigin.Begin);
-
-                string line;
-                line = sr.ReadLine();
-
-                while (line != null)
+                // The file is closed however the reading ends.
+                try
                 {
-                    if (line.Length > 0)
-                    {
-                        string lineStr = line;
-                        string[] keyValue = Regex.Split(lineStr, ",");
-                        string counter1 = keyValue[0].ToString();
-                        // A non-empty line without a comma throws here, outside the try below.
-                        string file = keyValue[1].ToString();
-                        if (counter.ToString() == counter1 && file.Length > 0)
-                        {
-                            // Reading Handle creates the panel's window if it does not exist yet,
-                            // so the child process gets a valid parent.
-                            IntPtr previewWindowHandle = a.Handle;
-                            Process scr = new System.Diagnostics.Process();
-                            scr.EnableRaisingEvents = false;
-                            try
-                            {
-                                // Only the base name of the configured file is used, so "x.scr"
-                                // runs Temp\x.exe.
-                                scr.StartInfo.FileName = @"c:\Desktop Tools\Temp\" + System.IO.Path.GetFileNameWithoutExtension(file) + ".exe";
-                                // "/p <hwnd>" is the screensaver preview switch: the process draws
-                                // inside the given window, here the panel. The handle is written
-                                // in decimal.
-                                scr.StartInfo.Arguments = "/p " + previewWindowHandle.ToString();
-                                scr.StartInfo.CreateNoWindow = false;
-                                scr.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
-                                scr.Start();
-                            }
-                            catch (Exception e2)
-                            {
-                                // A failed start is reported and the remaining lines are still
-                                // processed. Each matching line starts its own process.
-                                System.Windows.Forms.MessageBox.Show(e2.Message.ToString());
-                            }
+                    sr = new StreamReader(fs);
 
-                        }
-                    }
+                    sr.BaseStream.Seek(0, SeekOrigin.Begin);
 
+                    string line;
                     line = sr.ReadLine();
+
+                    while (line != null)
+                    {
+                        if (line.Length > 0)
+                        {
+                            string lineStr = line;
+                            string[] keyValue = Regex.Split(lineStr, ",");
+                            string counter1 = keyValue[0].ToString();
+                            // A non-empty line without a comma has no file, so it is skipped.
+                            string file = keyValue.Length > 1 ? keyValue[1].ToString() : "";
+                            if (counter.ToString() == counter1 && file.Length > 0)
+                            {
+                                // Reading Handle creates the panel's window if it does not exist yet,
+                                // so the child process gets a valid parent.
+                                IntPtr previewWindowHandle = a.Handle;
+                                Process scr = new System.Diagnostics.Process();
+                                scr.EnableRaisingEvents = false;
+                                try
+                                {
+                                    // Only the base name of the configured file is used, so "x.scr"
+                                    // runs Temp\x.exe.
+                                    scr.StartInfo.FileName = @"c:\Desktop Tools\Temp\" + System.IO.Path.GetFileNameWithoutExtension(file) + ".exe";
+                                    // "/p <hwnd>" is the screensaver preview switch: the process draws
+                                    // inside the given window, here the panel. The handle is written
+                                    // in decimal.
+                                    scr.StartInfo.Arguments = "/p " + previewWindowHandle.ToString();
+                                    scr.StartInfo.CreateNoWindow = false;
+                                    scr.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
+                                    scr.Start();
+                                }
+                                catch (Exception e2)
+                                {
+                                    // A failed start is reported and the remaining lines are still
+                                    // processed. Each matching line starts its own process.
+                                    System.Windows.Forms.MessageBox.Show(e2.Message.ToString());
+                                }
+
+                            }
+                        }
+
+                        line = sr.ReadLine();
+                    }
                 }
-                fs.Close();
+                finally
+                {
+                    fs.Close();
+                }
                 
             }
         }

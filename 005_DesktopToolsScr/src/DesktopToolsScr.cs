@@ -327,46 +327,52 @@ namespace DesktopToolsScr
 
                 // The file is reopened and read in full once per monitor.
                 FileStream mainFW = new FileStream(filePath, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-                StreamReader srw = new StreamReader(mainFW); srw.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
-                string myAText = srw.ReadLine();
-
-                while (myAText != null)
+                // The file is closed however the reading ends.
+                try
                 {
-                    if (myAText.Length > 0)
+                    StreamReader srw = new StreamReader(mainFW); srw.BaseStream.Seek(0, System.IO.SeekOrigin.Begin);
+                    string myAText = srw.ReadLine();
+
+                    while (myAText != null)
                     {
-                        String currentLine = myAText;
-                        String[] words = System.Text.RegularExpressions.Regex.Split(currentLine, ",");
-                        String aScreen = words[0].ToString();
-                        String aScreenSaver = words[1].ToString();
-
-                        if ((counter.ToString()) == aScreen && aScreenSaver.Length >0)
+                        if (myAText.Length > 0)
                         {
+                            String currentLine = myAText;
+                            String[] words = System.Text.RegularExpressions.Regex.Split(currentLine, ",");
+                            String aScreen = words[0].ToString();
+                            String aScreenSaver = words.Length > 1 ? words[1].ToString() : "";
 
-                            // The panel handle is read on the UI thread and passed as "/p
-                            // <handle>", so the child screensaver draws into this panel in preview
-                            // mode.
-                            hWnd1 = panelScreen.Handle;
-                            fileName = aScreenSaver;
-
-                            try
+                            if ((counter.ToString()) == aScreen && aScreenSaver.Length >0)
                             {
-                                Thread prog = new Thread(new ThreadStart(Run));
-                                prog.Start();
 
-                                // Run reads hWnd1 and fileName after the thread starts, so this
-                                // pause gives it time to copy them before the next matching line
-                                // overwrites both fields.
-                                System.Threading.Thread.Sleep(1000);
-                            }
-                            catch (Exception ex)
-                            {
-                                MessageBox.Show(ex.Message.ToString());
+                                // The panel handle is read on the UI thread and passed as "/p
+                                // <handle>", so the child screensaver draws into this panel in preview
+                                // mode.
+                                hWnd1 = panelScreen.Handle;
+                                fileName = aScreenSaver;
+
+                                try
+                                {
+                                    // The thread is handed this line's handle and file name, so the next
+                                    // matching line cannot change them before Run reads them.
+                                    IntPtr handle = hWnd1;
+                                    String file = fileName;
+                                    Thread prog = new Thread(delegate() { Run(handle, file); });
+                                    prog.Start();
+                                }
+                                catch (Exception ex)
+                                {
+                                    MessageBox.Show(ex.Message.ToString());
+                                }
                             }
                         }
+                        myAText = srw.ReadLine();
                     }
-                    myAText = srw.ReadLine();
                 }
-                mainFW.Close();
+                finally
+                {
+                    mainFW.Close();
+                }
 
 
 
@@ -374,7 +380,7 @@ namespace DesktopToolsScr
 		
 		}    
 
-		private void Run()
+		private void Run(IntPtr hWnd1, String fileName)
 		{
 			// Nothing starts until a panel handle and a file name have both been set.
 			if (hWnd1 != (System.IntPtr)0 && fileName != "")
