@@ -73,8 +73,6 @@ namespace DesktopToolsScr
 		private System.ComponentModel.IContainer components;
 		private System.Drawing.Point MouseXY;
         private int k;
-		private IntPtr hWnd1=(System.IntPtr)0;
-		private String fileName="";
 
 		/// <summary>
 		/// Start high so the first screen lowers these minimums.
@@ -348,16 +346,13 @@ namespace DesktopToolsScr
                                 // The panel handle is read on the UI thread and passed as "/p
                                 // <handle>", so the child screensaver draws into this panel in preview
                                 // mode.
-                                hWnd1 = panelScreen.Handle;
-                                fileName = aScreenSaver;
+                                IntPtr hWnd1 = panelScreen.Handle;
+                                String fileName = aScreenSaver;
 
                                 try
                                 {
-                                    // The thread is handed this line's handle and file name, so the next
-                                    // matching line cannot change them before Run reads them.
-                                    IntPtr handle = hWnd1;
-                                    String file = fileName;
-                                    Thread prog = new Thread(delegate() { Run(handle, file); });
+                                    // The thread is handed this line's own handle and file name.
+                                    Thread prog = new Thread(delegate() { Run(hWnd1, fileName); });
                                     prog.Start();
                                 }
                                 catch (Exception ex)
